@@ -5,7 +5,6 @@ using System.Data.EntityClient;
 using System.IO;
 using System.Linq;
 using EntitySchemas;
-using LorreLin.Models;
 using Xunit;
 
 namespace LorreLin.Models.Tests
